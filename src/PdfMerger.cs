@@ -274,8 +274,8 @@ public sealed class PdfMerger
             }
 
             int index = 0;
-            // The index advances only after a successful run; a skip or an exception deletes that
-            // temp file and retries the same input.
+            // The index advances after every run; a skip or an exception deletes that temp file,
+            // so the input is left out of the result.
             while (index < job.GetFileNames().Count)
             {
                 this.itemStarted(job.GetStartPages()[index]);
@@ -327,11 +327,8 @@ public sealed class PdfMerger
                 {
                     this.DeleteFile(tempFiles[index]);
                 }
-                else
-                {
-                    index++;
-                    this.processedCount++;
-                }
+                index++;
+                this.processedCount++;
             }
 
             this.progressChanged(this.processedCount, string.Empty);
@@ -355,6 +352,11 @@ public sealed class PdfMerger
                 firstToDelete = 1;
             }
             this.DeleteFiles(tempFiles, firstToDelete);
+            // Nothing to save when the only part was skipped or merging failed.
+            if (!File.Exists(mergedFile))
+            {
+                return;
+            }
 
             // The result never overwrites an existing file; a numbered name is chosen instead.
             string resultFile = this.CopyToUniqueFile(mergedFile, a.bc(GetOutputDirectory()) + job.GetOutputPath());
@@ -508,9 +510,9 @@ public sealed class PdfMerger
                 {
                     currentFile = file;
                     FileInfo fileInformation = new FileInfo(currentFile);
-                    // Zero-length parts are left out, so an input whose conversion wrote nothing
-                    // adds no pages.
-                    if (fileInformation.Length > 0L)
+                    // Missing (skipped) and zero-length parts are left out, so an input whose
+                    // conversion wrote nothing adds no pages.
+                    if (fileInformation.Exists && fileInformation.Length > 0L)
                     {
                         // PdfSharp requires Import mode to add these pages to another document.
                         PdfDocument inputDocument = PdfReader.Open(file, PdfDocumentOpenMode.Import);

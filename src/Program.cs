@@ -17,6 +17,8 @@ internal static class Program
             Application.EnableVisualStyles();
             // Must run before the first window is created.
             Application.SetCompatibleTextRenderingDefault(false);
+            AppDomain.CurrentDomain.UnhandledException += OnUnhandledException;
+            Application.ThreadException += OnThreadException;
             Application.Run(new f());
         }
 
