@@ -413,12 +413,19 @@ public sealed class PdfMerger
             startInfo.CreateNoWindow = true;
             startInfo.Arguments = this.BuildArguments(inputFile, outputFile);
 
-            this.process = new Process();
-            this.process.StartInfo = startInfo;
+            // The field takes the new process only once it has started, so IsWorkerRunning never
+            // asks one that failed to start; the process it replaces is released.
+            Process converter = new Process();
+            converter.StartInfo = startInfo;
 
             bool outputStarted = false;
             this.processStarting();
-            this.process.Start();
+            converter.Start();
+            if (this.process != null)
+            {
+                this.process.Dispose();
+            }
+            this.process = converter;
 
             while (!this.process.HasExited)
             {

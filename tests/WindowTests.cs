@@ -33,4 +33,21 @@ public sealed class WindowTests : Pdfs
                 Assert.Equal(2, Directory.GetFiles(outputFolder).Length);
             }
         }
+
+        [Fact]
+        public void AMissingConverterGivesNoResult_AndTheWindowStillCloses()
+        {
+            using (f window = new f())
+            {
+                window.Show();
+                window.AddFiles(new string[] { MakePdf("a.pdf", 2) });
+                Find<TextBox>(window, "tbOutputFolder").Text = outputFolder;
+                AppDefaults.appConfig.converterPath = Path.Combine(inputFolder, "converter");
+
+                Find<Button>(window, "btnStart").PerformClick();
+                Assert.Empty(Directory.GetFiles(outputFolder));
+                window.Close();
+                Assert.True(window.IsDisposed);
+            }
+        }
     }
