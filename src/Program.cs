@@ -19,7 +19,7 @@ internal static class Program
             Application.SetCompatibleTextRenderingDefault(false);
             AppDomain.CurrentDomain.UnhandledException += OnUnhandledException;
             Application.ThreadException += OnThreadException;
-            Application.Run(new f());
+            Application.Run(new MainForm());
         }
 
         private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs e)

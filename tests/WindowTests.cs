@@ -15,7 +15,7 @@ public sealed class WindowTests : Pdfs
         [Fact]
         public void StartMergesTheListedFiles_OrWritesOneResultEach()
         {
-            using (f window = new f())
+            using (MainForm window = new MainForm())
             {
                 window.Show();
                 window.AddFiles(new string[] { MakePdf("a.pdf", 2), MakePdf("b.pdf", 3) });
@@ -37,7 +37,7 @@ public sealed class WindowTests : Pdfs
         [Fact]
         public void AMissingConverterGivesNoResult_AndTheWindowStillCloses()
         {
-            using (f window = new f())
+            using (MainForm window = new MainForm())
             {
                 window.Show();
                 window.AddFiles(new string[] { MakePdf("a.pdf", 2) });

@@ -9,11 +9,11 @@ using PdfSharp.Pdf.IO;
 /// The main window: lists the input files, collects the options and runs one PdfMerger on the
 /// UI thread; its handlers show the progress.
 /// </summary>
-public sealed partial class f : Form
+public sealed partial class MainForm : Form
     {
         private PdfMerger pdfMerger;
 
-        public f()
+        public MainForm()
         {
             InitializeComponent();
             AppDefaults.appConfig = new c();

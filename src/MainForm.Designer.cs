@@ -1,4 +1,4 @@
-public sealed partial class f
+public sealed partial class MainForm
 		{
 			/// <summary> 
 			/// Erforderliche Designervariable.
@@ -344,7 +344,7 @@ public sealed partial class f
                 this.lblStatus.Size = new System.Drawing.Size(548, 18);
                 this.lblStatus.TabIndex = 26;
                 // 
-                // f
+                // MainForm
                 // 
                 this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
                 this.ClientSize = new System.Drawing.Size(572, 466);
@@ -377,7 +377,7 @@ public sealed partial class f
                 this.Controls.Add(this.lvFiles);
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
                 this.MaximizeBox = false;
-                this.Name = "f";
+                this.Name = "MainForm";
                 this.Text = "PDF-Dateien zusammenfügen";
                 this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formClosing);
                 ((System.ComponentModel.ISupportInitialize)(this.nudPageOffset)).EndInit();
