@@ -6,7 +6,7 @@ using System.Windows.Forms;
 /// </summary>
 internal sealed class AppDefaults
     {
-    public static c appConfig;
+    public static AppConfig appConfig;
     public static Font labelFont;
     public static string outputFolder;
 

@@ -16,7 +16,7 @@ public sealed partial class MainForm : Form
         public MainForm()
         {
             InitializeComponent();
-            AppDefaults.appConfig = new c();
+            AppDefaults.appConfig = new AppConfig();
             AppDefaults.outputFolder = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             tbOutputFolder.Text = AppDefaults.outputFolder;
 

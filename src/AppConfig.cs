@@ -3,7 +3,7 @@ using System.Configuration;
 /// <summary>
 /// The program's settings, read from the appSettings of the .exe.config when created.
 /// </summary>
-internal sealed class c
+internal sealed class AppConfig
     {
     public string converterPath = ConfigurationManager.AppSettings["ConverterPath"];
     public int minPercent = int.Parse(ConfigurationManager.AppSettings["MinPercent"]);
