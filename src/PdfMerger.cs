@@ -359,7 +359,7 @@ public sealed class PdfMerger
             }
 
             // The result never overwrites an existing file; a numbered name is chosen instead.
-            string resultFile = this.CopyToUniqueFile(mergedFile, a.bc(GetOutputDirectory()) + job.GetOutputPath());
+            string resultFile = this.CopyToUniqueFile(mergedFile, PathHelper.EnsureTrailingSeparator(GetOutputDirectory()) + job.GetOutputPath());
             if (GetOpenResultAfterMerge())
             {
                 Process.Start(resultFile);
@@ -493,7 +493,7 @@ public sealed class PdfMerger
                     break;
                 }
 
-                destination = a.bc(Path.GetDirectoryName(target))
+                destination = PathHelper.EnsureTrailingSeparator(Path.GetDirectoryName(target))
                     + Path.GetFileNameWithoutExtension(target)
                     + StringTable.DecodeString(-622841814)
                     + counter.ToString()

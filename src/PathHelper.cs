@@ -1,11 +1,11 @@
 using System.IO;
 
-internal static class a
+internal static class PathHelper
     {
         /// <summary>
         /// Returns the directory with exactly one trailing separator, so a file name can follow.
         /// </summary>
-        public static string bc(string directory)
+        public static string EnsureTrailingSeparator(string directory)
         {
             return directory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
         }
