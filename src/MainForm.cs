@@ -145,7 +145,7 @@ public sealed partial class MainForm : Form
             merger.SetBookmarkName(tbBookmarkName.Text);
             merger.SetPageOffset((int)nudPageOffset.Value);
             merger.SetOpenResultAfterMerge(cbOpenResult.Checked);
-            merger.SetSubjectText(AppDefaults.appConfig.converterPath);
+            merger.SetConverterPath(AppDefaults.appConfig.converterPath);
             merger.SetMinPercent(AppDefaults.appConfig.minPercent);
             merger.SetBasePageCount(AppDefaults.appConfig.basePageCount);
             merger.SetPagesPerStep(AppDefaults.appConfig.pagesPerStep);

@@ -24,7 +24,7 @@ public sealed class PdfMerger
     private Process process;
     private string bookmarkName;
     private int pageOffset;
-    private string subjectText;
+    private string converterPath;
     private string titleText;
     private string authorText;
     private bool bookmarksEnabled;
@@ -124,14 +124,14 @@ public sealed class PdfMerger
             return this.pageOffset;
         }
 
-        public void SetSubjectText(string text)
+        public void SetConverterPath(string path)
         {
-            this.subjectText = text;
+            this.converterPath = path;
         }
 
-        public string GetSubjectText()
+        public string GetConverterPath()
         {
-            return this.subjectText;
+            return this.converterPath;
         }
 
         public void SetTitleText(string text)
@@ -309,7 +309,7 @@ public sealed class PdfMerger
                         percent = -1;
                     }
                     this.percentChanged(percent);
-                    this.RunProcess(GetSubjectText(), inputFile, tempFiles[index]);
+                    this.RunProcess(GetConverterPath(), inputFile, tempFiles[index]);
                 }
                 catch (Exception)
                 {
@@ -400,8 +400,8 @@ public sealed class PdfMerger
         }
 
         /// <summary>
-        /// The executable path comes from the subject text setting. Shell execute is off, which
-        /// CreateNoWindow needs to take effect.
+        /// The executable is the converter path setting. Shell execute is off, which CreateNoWindow
+        /// needs to take effect.
         /// </summary>
         private void RunProcess(string executable, string inputFile, string outputFile)
         {

@@ -21,7 +21,7 @@ public sealed class PdfMergerTests : Pdfs
             merger.AddMergeCompletedHandler(delegate () { });
             merger.AddPercentChangedHandler(percents.Add);
             merger.SetOutputDirectory(outputFolder);
-            merger.SetSubjectText(Converter());
+            merger.SetConverterPath(Converter());
             merger.SetBookmarkName(string.Empty);
             merger.SetPageOffset(-1);
             merger.SetTitleText(string.Empty);
