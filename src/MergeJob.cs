@@ -5,10 +5,10 @@ using System.Collections.Generic;
 /// </summary>
 public sealed class MergeJob
     {
-        string dateipfad;
-        List<string> pfadliste;
-        private List<int> seiten;
-        private List<int> seiten_ges;
+        string outputPath;
+        List<string> fileNames;
+        private List<int> startPages;
+        private List<int> pageCounts;
 
         public MergeJob()
         {
@@ -18,55 +18,55 @@ public sealed class MergeJob
 
         }
         
-        public void SetOutputPath(string dp)
+        public void SetOutputPath(string path)
         {
-            dateipfad = dp;
+            outputPath = path;
         }
 
         public string GetOutputPath()
         {
-            return (dateipfad);
+            return (outputPath);
         }
 
-        public void SetFileNames(List<string> dordner)
+        public void SetFileNames(List<string> names)
         {
-            pfadliste = dordner;
+            fileNames = names;
         }
         
         public List<string> GetFileNames()
         {
-            return (pfadliste);
+            return (fileNames);
         }
 
-        public void SetStartPages(List<int> arrayint)
+        public void SetStartPages(List<int> pages)
         {
-            seiten = arrayint;
+            startPages = pages;
         }
 
         public List<int> GetStartPages()
         {
-            return (seiten);
+            return (startPages);
         }
 
-        public void SetPageCounts(List<int> arraygint)
+        public void SetPageCounts(List<int> counts)
         {
-            seiten_ges = arraygint;
+            pageCounts = counts;
         }
 
         public List<int> GetPageCounts()
         {
-            return (seiten_ges);
+            return (pageCounts);
         }
 
         /// <summary>
         /// Appends to all three lists together so their indices stay aligned; replacing one list
         /// directly can break that.
         /// </summary>
-        public void AddItem(int i_pos, string s_pfad, int i_ges)
+        public void AddItem(int startPage, string fileName, int pageCount)
         {
-            GetStartPages().Add(i_pos);
-            GetFileNames().Add(s_pfad);
-            GetPageCounts().Add(i_ges);
+            GetStartPages().Add(startPage);
+            GetFileNames().Add(fileName);
+            GetPageCounts().Add(pageCount);
         }
         
     }
