@@ -37,7 +37,7 @@ public sealed partial class MainForm : Form
 
         public PdfMerger GetPdfMerger()
         {
-            return (pdfMerger);
+            return pdfMerger;
         }
 
         private void btnAdd_Click(object sender, EventArgs e)

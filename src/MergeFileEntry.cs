@@ -19,7 +19,7 @@ internal sealed class MergeFileEntry
 
         public string GetFilePath()
         {
-            return (filePath);
+            return filePath;
         }
 
         public void SetPageCount(int pages)
@@ -29,6 +29,6 @@ internal sealed class MergeFileEntry
 
         public int GetPageCount()
         {
-            return (pageCount);
+            return pageCount;
         }
     }

@@ -25,7 +25,7 @@ public sealed class MergeJob
 
         public string GetOutputPath()
         {
-            return (outputPath);
+            return outputPath;
         }
 
         public void SetFileNames(List<string> names)
@@ -35,7 +35,7 @@ public sealed class MergeJob
         
         public List<string> GetFileNames()
         {
-            return (fileNames);
+            return fileNames;
         }
 
         public void SetStartPages(List<int> pages)
@@ -45,7 +45,7 @@ public sealed class MergeJob
 
         public List<int> GetStartPages()
         {
-            return (startPages);
+            return startPages;
         }
 
         public void SetPageCounts(List<int> counts)
@@ -55,7 +55,7 @@ public sealed class MergeJob
 
         public List<int> GetPageCounts()
         {
-            return (pageCounts);
+            return pageCounts;
         }
 
         /// <summary>
