@@ -286,7 +286,7 @@ public sealed class PdfMerger
                 // GetTempFileName creates an empty file right away, which is why output is
                 // detected by length, not by existence.
                 tempFiles[index] = Path.GetTempFileName();
-                string inputFile = job.GetFileNames()[index].ToString();
+                string inputFile = job.GetFileNames()[index];
                 this.progressChanged(this.processedCount, inputFile + StringTable.DecodeString(-622841694));
 
                 try
@@ -369,7 +369,6 @@ public sealed class PdfMerger
         private string BuildArguments(string inputFile, string outputFile)
         {
             List<string> options = new List<string>();
-            options.Clear();
 
             // An option is added only for a non-empty value; a page offset of -1 leaves the offset
             // out of the bookmark option.
